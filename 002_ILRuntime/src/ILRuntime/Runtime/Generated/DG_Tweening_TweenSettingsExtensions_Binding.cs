@@ -5,6 +5,7 @@ using DG.Tweening;
 using DG.Tweening.Core;
 using DG.Tweening.Plugins.Options;
 using ILRuntime.CLR.Method;
+using ILRuntime.CLR.Utils;
 using ILRuntime.Runtime.Enviorment;
 using ILRuntime.Runtime.Intepreter;
 using ILRuntime.Runtime.Stack;
@@ -163,6 +164,25 @@ namespace ILRuntime.Runtime.Generated
             TweenerCore<Vector3, Vector3, VectorOptions> tweener = (TweenerCore<Vector3, Vector3, VectorOptions>)ILRuntime.CLR.Utils.Extensions.CheckCLRTypes(typeof(TweenerCore<Vector3, Vector3, VectorOptions>), StackObject.ToObject(ptr, domain, mStack), ILRuntime.CLR.Utils.Extensions.TypeFlags.Default);
             intp.Free(ptr);
             TweenerCore<Vector3, Vector3, VectorOptions> result = TweenSettingsExtensions.SetEase(tweener, ease);
+            return ILIntepreter.PushObject(ret, mStack, result, false);
+        }
+
+        private static unsafe StackObject* Insert_3(ILIntepreter intp, StackObject* esp, IList<object> mStack, CLRMethod method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain domain = intp.AppDomain;
+            // Three arguments: the tween is at esp-1, the position at esp-2 and the Sequence at
+            // esp-3, and the result replaces the Sequence slot.
+            StackObject* ret = ILIntepreter.Minus(esp, 3);
+            StackObject* ptr = ILIntepreter.Minus(esp, 1);
+            Tween tween = (Tween)ILRuntime.CLR.Utils.Extensions.CheckCLRTypes(typeof(Tween), StackObject.ToObject(ptr, domain, mStack), ILRuntime.CLR.Utils.Extensions.TypeFlags.Default);
+            intp.Free(ptr);
+            ptr = ILIntepreter.Minus(esp, 2);
+            // The float is held inline in the slot, so it is read from Value and needs no Free.
+            float atPosition = *(float*)&ptr->Value;
+            ptr = ILIntepreter.Minus(esp, 3);
+            Sequence sequence = (Sequence)ILRuntime.CLR.Utils.Extensions.CheckCLRTypes(typeof(Sequence), StackObject.ToObject(ptr, domain, mStack), ILRuntime.CLR.Utils.Extensions.TypeFlags.Default);
+            intp.Free(ptr);
+            Sequence result = TweenSettingsExtensions.Insert(sequence, atPosition, tween);
             return ILIntepreter.PushObject(ret, mStack, result, false);
         }
 

@@ -12,7 +12,7 @@ namespace ILRuntime.Runtime.Generated
     /// </summary>
     internal class Model_AsyncXTaskMethodBuilder_1_Vector3_Binding
     {
-        public static void Register(ILRuntime.Runtime.Enviorment.AppDomain app)
+        public static unsafe void Register(ILRuntime.Runtime.Enviorment.AppDomain app)
         {
             System.Reflection.BindingFlags flag = System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.DeclaredOnly;
             System.Reflection.MethodBase method;

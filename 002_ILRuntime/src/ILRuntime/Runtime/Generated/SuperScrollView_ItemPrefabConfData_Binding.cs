@@ -82,12 +82,23 @@ namespace ILRuntime.Runtime.Generated
         }
 
         /// <summary>
-        /// mPadding has only a getter and setter registered, so reads and writes go through these
-        /// boxed object calls instead of a direct stack copy.
+        /// mPadding has a boxed getter and setter for object-based access, and a stack copy and
+        /// assign pair that keeps the float inline in the slot.
         /// </summary>
         private static object get_mPadding_1(ref object o)
         {
             return ((global::SuperScrollView.ItemPrefabConfData)o).mPadding;
+        }
+        /// <summary>
+        /// A float is written inline into the StackObject, tagged as Float, and takes one slot, so
+        /// the result is __ret + 1.
+        /// </summary>
+        private static StackObject* CopyToStack_mPadding_1(ref object o, ILIntepreter __intp, StackObject* __ret, IList<object> __mStack)
+        {
+            var result_of_this_method = ((global::SuperScrollView.ItemPrefabConfData)o).mPadding;
+            __ret->ObjectType = ObjectTypes.Float;
+            *(float*)&__ret->Value = result_of_this_method;
+            return __ret + 1;
         }
         /// <summary>
         /// Unboxing needs an exact boxed float; a boxed double or int throws InvalidCastException.
@@ -95,6 +106,16 @@ namespace ILRuntime.Runtime.Generated
         private static void set_mPadding_1(ref object o, object v)
         {
             ((global::SuperScrollView.ItemPrefabConfData)o).mPadding = (System.Single)v;
+        }
+        /// <summary>
+        /// The float is read straight from the slot's Value bits, with no type check on ObjectType.
+        /// </summary>
+        private static StackObject* AssignFromStack_mPadding_1(ref object o, ILIntepreter __intp, StackObject* ptr_of_this_method, IList<object> __mStack)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            System.Single @mPadding = *(float*)&ptr_of_this_method->Value;
+            ((global::SuperScrollView.ItemPrefabConfData)o).mPadding = @mPadding;
+            return ptr_of_this_method;
         }
 
         private static object get_mInitCreateCount_2(ref object o)
@@ -131,15 +152,30 @@ namespace ILRuntime.Runtime.Generated
         }
 
         /// <summary>
-        /// Like mPadding, this float field has only boxed getter and setter bindings.
+        /// Like mPadding, this float field has boxed getter and setter bindings plus inline Float
+        /// stack bindings.
         /// </summary>
         private static object get_mStartPosOffset_3(ref object o)
         {
             return ((global::SuperScrollView.ItemPrefabConfData)o).mStartPosOffset;
         }
+        private static StackObject* CopyToStack_mStartPosOffset_3(ref object o, ILIntepreter __intp, StackObject* __ret, IList<object> __mStack)
+        {
+            var result_of_this_method = ((global::SuperScrollView.ItemPrefabConfData)o).mStartPosOffset;
+            __ret->ObjectType = ObjectTypes.Float;
+            *(float*)&__ret->Value = result_of_this_method;
+            return __ret + 1;
+        }
         private static void set_mStartPosOffset_3(ref object o, object v)
         {
             ((global::SuperScrollView.ItemPrefabConfData)o).mStartPosOffset = (System.Single)v;
+        }
+        private static StackObject* AssignFromStack_mStartPosOffset_3(ref object o, ILIntepreter __intp, StackObject* ptr_of_this_method, IList<object> __mStack)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            System.Single @mStartPosOffset = *(float*)&ptr_of_this_method->Value;
+            ((global::SuperScrollView.ItemPrefabConfData)o).mStartPosOffset = @mStartPosOffset;
+            return ptr_of_this_method;
         }
 
 

@@ -112,6 +112,31 @@ namespace ILRuntime.Runtime.Generated
         }
 
         /// <summary>
+        /// index is at __esp - 1 and "this" at __esp - 2. The float result overwrites the
+        /// receiver's slot.
+        /// </summary>
+        private static StackObject* GetItemStartPos_1(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            System.Int32 @index = ptr_of_this_method->Value;
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            global::SuperScrollView.ItemSizeGroup instance_of_this_method = (global::SuperScrollView.ItemSizeGroup)typeof(global::SuperScrollView.ItemSizeGroup).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            var result_of_this_method = instance_of_this_method.GetItemStartPos(@index);
+
+            // A float is stored inline as Float, its bits in Value, and takes one slot.
+            __ret->ObjectType = ObjectTypes.Float;
+            *(float*)&__ret->Value = result_of_this_method;
+            return __ret + 1;
+        }
+
+        /// <summary>
         /// The bool getter is exposed as the method get_IsDirty, which is how properties are named
         /// at the IL level.
         /// </summary>
@@ -132,6 +157,32 @@ namespace ILRuntime.Runtime.Generated
             __ret->ObjectType = ObjectTypes.Integer;
             __ret->Value = result_of_this_method ? 1 : 0;
             return __ret + 1;
+        }
+
+        /// <summary>
+        /// Three slots: size at __esp - 1, index at __esp - 2 and "this" at __esp - 3. Nothing is
+        /// returned, so __ret is __esp - 3.
+        /// </summary>
+        private static StackObject* SetItemSize_3(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 3);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            // The float is read inline from the slot's Value bits, so this slot needs no Free.
+            System.Single @size = *(float*)&ptr_of_this_method->Value;
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            System.Int32 @index = ptr_of_this_method->Value;
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 3);
+            global::SuperScrollView.ItemSizeGroup instance_of_this_method = (global::SuperScrollView.ItemSizeGroup)typeof(global::SuperScrollView.ItemSizeGroup).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.SetItemSize(@index, @size);
+
+            return __ret;
         }
 
         /// <summary>
@@ -174,6 +225,29 @@ namespace ILRuntime.Runtime.Generated
             instance_of_this_method.RecalcGroupSize();
 
             return __ret;
+        }
+
+        /// <summary>
+        /// pos is at __esp - 1 and "this" at __esp - 2; the int result replaces the receiver.
+        /// </summary>
+        private static StackObject* GetItemIndexByPos_6(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            System.Single @pos = *(float*)&ptr_of_this_method->Value;
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            global::SuperScrollView.ItemSizeGroup instance_of_this_method = (global::SuperScrollView.ItemSizeGroup)typeof(global::SuperScrollView.ItemSizeGroup).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            var result_of_this_method = instance_of_this_method.GetItemIndexByPos(@pos);
+
+            __ret->ObjectType = ObjectTypes.Integer;
+            __ret->Value = result_of_this_method;
+            return __ret + 1;
         }
 
         /// <summary>
@@ -296,12 +370,22 @@ namespace ILRuntime.Runtime.Generated
         }
 
         /// <summary>
-        /// mGroupSize, mGroupStartPos and mGroupEndPos are floats with only boxed getter and setter
-        /// bindings.
+        /// mGroupSize, mGroupStartPos and mGroupEndPos are floats. Besides the boxed getter and
+        /// setter, their stack bindings keep the value inline in a Float slot.
         /// </summary>
         private static object get_mGroupSize_3(ref object o)
         {
             return ((global::SuperScrollView.ItemSizeGroup)o).mGroupSize;
+        }
+        /// <summary>
+        /// The float is copied inline into one slot, tagged as Float.
+        /// </summary>
+        private static StackObject* CopyToStack_mGroupSize_3(ref object o, ILIntepreter __intp, StackObject* __ret, IList<object> __mStack)
+        {
+            var result_of_this_method = ((global::SuperScrollView.ItemSizeGroup)o).mGroupSize;
+            __ret->ObjectType = ObjectTypes.Float;
+            *(float*)&__ret->Value = result_of_this_method;
+            return __ret + 1;
         }
         /// <summary>
         /// The boxed value must be exactly a Single or unboxing throws.
@@ -310,10 +394,27 @@ namespace ILRuntime.Runtime.Generated
         {
             ((global::SuperScrollView.ItemSizeGroup)o).mGroupSize = (System.Single)v;
         }
+        /// <summary>
+        /// The float is read from the slot's Value bits, with no ObjectType check.
+        /// </summary>
+        private static StackObject* AssignFromStack_mGroupSize_3(ref object o, ILIntepreter __intp, StackObject* ptr_of_this_method, IList<object> __mStack)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            System.Single @mGroupSize = *(float*)&ptr_of_this_method->Value;
+            ((global::SuperScrollView.ItemSizeGroup)o).mGroupSize = @mGroupSize;
+            return ptr_of_this_method;
+        }
 
         private static object get_mGroupStartPos_4(ref object o)
         {
             return ((global::SuperScrollView.ItemSizeGroup)o).mGroupStartPos;
+        }
+        private static StackObject* CopyToStack_mGroupStartPos_4(ref object o, ILIntepreter __intp, StackObject* __ret, IList<object> __mStack)
+        {
+            var result_of_this_method = ((global::SuperScrollView.ItemSizeGroup)o).mGroupStartPos;
+            __ret->ObjectType = ObjectTypes.Float;
+            *(float*)&__ret->Value = result_of_this_method;
+            return __ret + 1;
         }
         /// <summary>
         /// The boxed value must be exactly a Single or unboxing throws.
@@ -322,10 +423,24 @@ namespace ILRuntime.Runtime.Generated
         {
             ((global::SuperScrollView.ItemSizeGroup)o).mGroupStartPos = (System.Single)v;
         }
+        private static StackObject* AssignFromStack_mGroupStartPos_4(ref object o, ILIntepreter __intp, StackObject* ptr_of_this_method, IList<object> __mStack)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            System.Single @mGroupStartPos = *(float*)&ptr_of_this_method->Value;
+            ((global::SuperScrollView.ItemSizeGroup)o).mGroupStartPos = @mGroupStartPos;
+            return ptr_of_this_method;
+        }
 
         private static object get_mGroupEndPos_5(ref object o)
         {
             return ((global::SuperScrollView.ItemSizeGroup)o).mGroupEndPos;
+        }
+        private static StackObject* CopyToStack_mGroupEndPos_5(ref object o, ILIntepreter __intp, StackObject* __ret, IList<object> __mStack)
+        {
+            var result_of_this_method = ((global::SuperScrollView.ItemSizeGroup)o).mGroupEndPos;
+            __ret->ObjectType = ObjectTypes.Float;
+            *(float*)&__ret->Value = result_of_this_method;
+            return __ret + 1;
         }
         /// <summary>
         /// The boxed value must be exactly a Single or unboxing throws.
@@ -333,6 +448,13 @@ namespace ILRuntime.Runtime.Generated
         private static void set_mGroupEndPos_5(ref object o, object v)
         {
             ((global::SuperScrollView.ItemSizeGroup)o).mGroupEndPos = (System.Single)v;
+        }
+        private static StackObject* AssignFromStack_mGroupEndPos_5(ref object o, ILIntepreter __intp, StackObject* ptr_of_this_method, IList<object> __mStack)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            System.Single @mGroupEndPos = *(float*)&ptr_of_this_method->Value;
+            ((global::SuperScrollView.ItemSizeGroup)o).mGroupEndPos = @mGroupEndPos;
+            return ptr_of_this_method;
         }
 
         private static object get_mGroupIndex_6(ref object o)
@@ -364,5 +486,26 @@ namespace ILRuntime.Runtime.Generated
             return ptr_of_this_method;
         }
 
+
+        /// <summary>
+        /// Two arguments and no receiver: itemDefaultSize is at __esp - 1 and index at __esp - 2.
+        /// The new group is pushed into the lower slot.
+        /// </summary>
+        private static StackObject* Ctor_0(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            System.Single @itemDefaultSize = *(float*)&ptr_of_this_method->Value;
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            System.Int32 @index = ptr_of_this_method->Value;
+
+            var result_of_this_method = new global::SuperScrollView.ItemSizeGroup(@index, @itemDefaultSize);
+
+            return ILIntepreter.PushObject(__ret, __mStack, result_of_this_method);
+        }
     }
 }

@@ -30,8 +30,8 @@ namespace ILRuntime.Runtime.Generated
 
             args = new Type[] { typeof(double) };
             method = type.GetMethod("AddDays", flag, null, args, null);
-            // AddDays_0 and AddHours_5 are not defined in this part of the class; they must exist
-            // in another part of this partial class.
+            // AddDays and AddHours take a double, which the interpreter keeps inline in the slot,
+            // so AddDays_0 and AddHours_5 read it without a trip through the managed stack.
             app.RegisterCLRMethodRedirection(method, AddDays_0);
 
             args = new Type[] { typeof(string) };
@@ -150,6 +150,34 @@ namespace ILRuntime.Runtime.Generated
         }
 
         /// <summary>
+        /// Stack layout on entry: [this DateTime, value double]. The double is at esp-1 and the
+        /// instance at esp-2. AddDays returns a new DateTime and leaves the instance unchanged; the
+        /// new value overwrites the instance slot.
+        /// </summary>
+        static StackObject* AddDays_0(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            AppDomain __domain = __intp.AppDomain;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            StackObject* ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            // A double is held inline as a Double slot spanning Value and ValueLow, so it is read
+            // through a double pointer and the slot needs no Free.
+            double value = *(double*)&ptr_of_this_method->Value;
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            ptr_of_this_method = ILIntepreter.GetObjectAndResolveReference(ptr_of_this_method);
+            DateTime instance_of_this_method = (DateTime)Extensions.CheckCLRTypes(typeof(DateTime), StackObject.ToObject(ptr_of_this_method, __domain, __mStack), Extensions.TypeFlags.IsValueType);
+
+            DateTime result_of_this_method = instance_of_this_method.AddDays(value);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            WriteBackInstance(__domain, ptr_of_this_method, __mStack, ref instance_of_this_method);
+            __intp.Free(ptr_of_this_method);
+
+            return ILIntepreter.PushObject(__ret, __mStack, result_of_this_method, false);
+        }
+
+        /// <summary>
         /// Stack layout on entry: [this DateTime, format string]. Arguments are popped from the
         /// top, so the format sits at esp-1 and the instance at esp-2. The result overwrites the
         /// instance slot, and the stack shrinks by two.
@@ -241,6 +269,31 @@ namespace ILRuntime.Runtime.Generated
             __ret->ObjectType = ObjectTypes.Integer;
             __ret->Value = result_of_this_method ? 1 : 0;
             return __ret + 1;
+        }
+
+        /// <summary>
+        /// Same layout as AddDays_0. A fractional value is kept, so 1.5 adds one hour and thirty
+        /// minutes.
+        /// </summary>
+        static StackObject* AddHours_5(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            AppDomain __domain = __intp.AppDomain;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            StackObject* ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            double value = *(double*)&ptr_of_this_method->Value;
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            ptr_of_this_method = ILIntepreter.GetObjectAndResolveReference(ptr_of_this_method);
+            DateTime instance_of_this_method = (DateTime)Extensions.CheckCLRTypes(typeof(DateTime), StackObject.ToObject(ptr_of_this_method, __domain, __mStack), Extensions.TypeFlags.IsValueType);
+
+            DateTime result_of_this_method = instance_of_this_method.AddHours(value);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            WriteBackInstance(__domain, ptr_of_this_method, __mStack, ref instance_of_this_method);
+            __intp.Free(ptr_of_this_method);
+
+            return ILIntepreter.PushObject(__ret, __mStack, result_of_this_method, false);
         }
 
         static StackObject* get_Now_6(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)

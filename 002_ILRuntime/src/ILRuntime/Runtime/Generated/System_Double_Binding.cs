@@ -25,8 +25,8 @@ namespace ILRuntime.Runtime.Generated
         }
 
         /// <summary>
-        /// Stack: [double, format]. GetInstance is defined in another part of this partial class
-        /// and reads the double from the esp-2 slot.
+        /// Stack: [double, format]. GetInstance, defined below in this file, reads the double
+        /// from the esp-2 slot.
         /// </summary>
         static StackObject* ToString_0(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
         {
@@ -45,6 +45,23 @@ namespace ILRuntime.Runtime.Generated
             string result_of_this_method = instance_of_this_method.ToString(format);
 
             return ILIntepreter.PushObject(__ret, __mStack, result_of_this_method, false);
+        }
+
+        /// <summary>
+        /// Reads the double receiver from its slot. A struct receiver may arrive as a reference to
+        /// the caller's local slot, so the reference is resolved first. An inline Double slot is
+        /// read through a double pointer, since the value spans Value and ValueLow; any other kind
+        /// (a boxed double in the managed stack, a field, a static field or an array element) goes
+        /// through ToObject.
+        /// </summary>
+        static double GetInstance(AppDomain __domain, StackObject* ptr_of_this_method, IList<object> __mStack)
+        {
+            ptr_of_this_method = ILIntepreter.GetObjectAndResolveReference(ptr_of_this_method);
+            if (ptr_of_this_method->ObjectType == ObjectTypes.Double)
+            {
+                return *(double*)&ptr_of_this_method->Value;
+            }
+            return (double)Extensions.CheckCLRTypes(typeof(double), StackObject.ToObject(ptr_of_this_method, __domain, __mStack), Extensions.TypeFlags.IsPrimitive | Extensions.TypeFlags.IsValueType);
         }
     }
 }

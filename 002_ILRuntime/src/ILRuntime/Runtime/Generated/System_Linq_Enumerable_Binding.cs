@@ -11,6 +11,263 @@ namespace ILRuntime.Runtime.Generated
     internal partial class System_Linq_Enumerable_Binding
     {
         /// <summary>
+        /// Maps each Linq helper the scripts call, closed over specific generic arguments, to the
+        /// handlers below. A closed generic method has to be built before it can be registered, so
+        /// the generic definitions are gathered first and each closed form is picked by its full
+        /// signature.
+        /// </summary>
+        public static unsafe void Register(AppDomain app)
+        {
+            System.Reflection.BindingFlags flag = System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.DeclaredOnly;
+            System.Reflection.MethodBase method;
+            Type[] args;
+            Type type = typeof(System.Linq.Enumerable);
+            Dictionary<string, List<System.Reflection.MethodInfo>> genericMethods = new Dictionary<string, List<System.Reflection.MethodInfo>>();
+            List<System.Reflection.MethodInfo> lst = null;
+            // Every Enumerable method is a public static one declared on Enumerable itself.
+            // Overloads share a name, so each name keeps a list of its generic definitions.
+            foreach (System.Reflection.MethodInfo m in type.GetMethods(flag))
+            {
+                if (m.IsGenericMethodDefinition)
+                {
+                    if (!genericMethods.TryGetValue(m.Name, out lst))
+                    {
+                        lst = new List<System.Reflection.MethodInfo>();
+                        genericMethods[m.Name] = lst;
+                    }
+                    lst.Add(m);
+                }
+            }
+            // args is the type-argument list for MakeGenericMethod. MatchGenericParameters also
+            // checks the return type and the full parameter list, because newer runtimes add
+            // overloads under the same names, such as Reverse<T>(T[]) and
+            // FirstOrDefault<T>(IEnumerable<T>, T). Only the first match is registered.
+            args = new Type[]{typeof(System.Collections.Generic.KeyValuePair<ILTypeInstance, ILTypeInstance>)};
+            if (genericMethods.TryGetValue("Reverse", out lst))
+            {
+                foreach (System.Reflection.MethodInfo m in lst)
+                {
+                    if (m.MatchGenericParameters(args, typeof(System.Collections.Generic.IEnumerable<System.Collections.Generic.KeyValuePair<ILTypeInstance, ILTypeInstance>>), typeof(System.Collections.Generic.IEnumerable<System.Collections.Generic.KeyValuePair<ILTypeInstance, ILTypeInstance>>)))
+                    {
+                        method = m.MakeGenericMethod(args);
+                        app.RegisterCLRMethodRedirection(method, Reverse_33);
+                        break;
+                    }
+                }
+            }
+
+            args = new Type[]{typeof(System.Collections.Generic.KeyValuePair<ILTypeInstance, ILTypeInstance>)};
+            if (genericMethods.TryGetValue("Concat", out lst))
+            {
+                foreach (System.Reflection.MethodInfo m in lst)
+                {
+                    if (m.MatchGenericParameters(args, typeof(System.Collections.Generic.IEnumerable<System.Collections.Generic.KeyValuePair<ILTypeInstance, ILTypeInstance>>), typeof(System.Collections.Generic.IEnumerable<System.Collections.Generic.KeyValuePair<ILTypeInstance, ILTypeInstance>>), typeof(System.Collections.Generic.IEnumerable<System.Collections.Generic.KeyValuePair<ILTypeInstance, ILTypeInstance>>)))
+                    {
+                        method = m.MakeGenericMethod(args);
+                        app.RegisterCLRMethodRedirection(method, Concat_34);
+                        break;
+                    }
+                }
+            }
+
+            args = new Type[]{typeof(System.Collections.Generic.KeyValuePair<ILTypeInstance, ILTypeInstance>)};
+            if (genericMethods.TryGetValue("ToList", out lst))
+            {
+                foreach (System.Reflection.MethodInfo m in lst)
+                {
+                    if (m.MatchGenericParameters(args, typeof(System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<ILTypeInstance, ILTypeInstance>>), typeof(System.Collections.Generic.IEnumerable<System.Collections.Generic.KeyValuePair<ILTypeInstance, ILTypeInstance>>)))
+                    {
+                        method = m.MakeGenericMethod(args);
+                        app.RegisterCLRMethodRedirection(method, ToList_35);
+                        break;
+                    }
+                }
+            }
+
+            args = new Type[]{typeof(System.Collections.Generic.KeyValuePair<ILTypeInstance, ILTypeInstance>)};
+            if (genericMethods.TryGetValue("ToArray", out lst))
+            {
+                foreach (System.Reflection.MethodInfo m in lst)
+                {
+                    if (m.MatchGenericParameters(args, typeof(System.Collections.Generic.KeyValuePair<ILTypeInstance, ILTypeInstance>[]), typeof(System.Collections.Generic.IEnumerable<System.Collections.Generic.KeyValuePair<ILTypeInstance, ILTypeInstance>>)))
+                    {
+                        method = m.MakeGenericMethod(args);
+                        app.RegisterCLRMethodRedirection(method, ToArray_36);
+                        break;
+                    }
+                }
+            }
+
+            args = new Type[]{typeof(UnityEngine.GameObject)};
+            if (genericMethods.TryGetValue("ToArray", out lst))
+            {
+                foreach (System.Reflection.MethodInfo m in lst)
+                {
+                    if (m.MatchGenericParameters(args, typeof(UnityEngine.GameObject[]), typeof(System.Collections.Generic.IEnumerable<UnityEngine.GameObject>)))
+                    {
+                        method = m.MakeGenericMethod(args);
+                        app.RegisterCLRMethodRedirection(method, ToArray_37);
+                        break;
+                    }
+                }
+            }
+
+            args = new Type[]{typeof(System.Collections.Generic.KeyValuePair<int, UnityEngine.GameObject>)};
+            if (genericMethods.TryGetValue("First", out lst))
+            {
+                foreach (System.Reflection.MethodInfo m in lst)
+                {
+                    if (m.MatchGenericParameters(args, typeof(System.Collections.Generic.KeyValuePair<int, UnityEngine.GameObject>), typeof(System.Collections.Generic.IEnumerable<System.Collections.Generic.KeyValuePair<int, UnityEngine.GameObject>>)))
+                    {
+                        method = m.MakeGenericMethod(args);
+                        app.RegisterCLRMethodRedirection(method, First_38);
+                        break;
+                    }
+                }
+            }
+
+            args = new Type[]{typeof(System.Collections.Generic.KeyValuePair<int, UnityEngine.GameObject>)};
+            if (genericMethods.TryGetValue("FirstOrDefault", out lst))
+            {
+                foreach (System.Reflection.MethodInfo m in lst)
+                {
+                    if (m.MatchGenericParameters(args, typeof(System.Collections.Generic.KeyValuePair<int, UnityEngine.GameObject>), typeof(System.Collections.Generic.IEnumerable<System.Collections.Generic.KeyValuePair<int, UnityEngine.GameObject>>)))
+                    {
+                        method = m.MakeGenericMethod(args);
+                        app.RegisterCLRMethodRedirection(method, FirstOrDefault_39);
+                        break;
+                    }
+                }
+            }
+
+            args = new Type[]{typeof(System.Collections.Generic.KeyValuePair<int, UnityEngine.GameObject>)};
+            if (genericMethods.TryGetValue("Last", out lst))
+            {
+                foreach (System.Reflection.MethodInfo m in lst)
+                {
+                    if (m.MatchGenericParameters(args, typeof(System.Collections.Generic.KeyValuePair<int, UnityEngine.GameObject>), typeof(System.Collections.Generic.IEnumerable<System.Collections.Generic.KeyValuePair<int, UnityEngine.GameObject>>)))
+                    {
+                        method = m.MakeGenericMethod(args);
+                        app.RegisterCLRMethodRedirection(method, Last_40);
+                        break;
+                    }
+                }
+            }
+
+            args = new Type[]{typeof(System.Collections.Generic.KeyValuePair<int, UnityEngine.GameObject>)};
+            if (genericMethods.TryGetValue("LastOrDefault", out lst))
+            {
+                foreach (System.Reflection.MethodInfo m in lst)
+                {
+                    if (m.MatchGenericParameters(args, typeof(System.Collections.Generic.KeyValuePair<int, UnityEngine.GameObject>), typeof(System.Collections.Generic.IEnumerable<System.Collections.Generic.KeyValuePair<int, UnityEngine.GameObject>>)))
+                    {
+                        method = m.MakeGenericMethod(args);
+                        app.RegisterCLRMethodRedirection(method, LastOrDefault_41);
+                        break;
+                    }
+                }
+            }
+
+            args = new Type[]{typeof(System.Collections.Generic.KeyValuePair<int, UnityEngine.GameObject>)};
+            if (genericMethods.TryGetValue("Reverse", out lst))
+            {
+                foreach (System.Reflection.MethodInfo m in lst)
+                {
+                    if (m.MatchGenericParameters(args, typeof(System.Collections.Generic.IEnumerable<System.Collections.Generic.KeyValuePair<int, UnityEngine.GameObject>>), typeof(System.Collections.Generic.IEnumerable<System.Collections.Generic.KeyValuePair<int, UnityEngine.GameObject>>)))
+                    {
+                        method = m.MakeGenericMethod(args);
+                        app.RegisterCLRMethodRedirection(method, Reverse_42);
+                        break;
+                    }
+                }
+            }
+
+            args = new Type[]{typeof(System.Collections.Generic.KeyValuePair<int, UnityEngine.GameObject>)};
+            if (genericMethods.TryGetValue("Concat", out lst))
+            {
+                foreach (System.Reflection.MethodInfo m in lst)
+                {
+                    if (m.MatchGenericParameters(args, typeof(System.Collections.Generic.IEnumerable<System.Collections.Generic.KeyValuePair<int, UnityEngine.GameObject>>), typeof(System.Collections.Generic.IEnumerable<System.Collections.Generic.KeyValuePair<int, UnityEngine.GameObject>>), typeof(System.Collections.Generic.IEnumerable<System.Collections.Generic.KeyValuePair<int, UnityEngine.GameObject>>)))
+                    {
+                        method = m.MakeGenericMethod(args);
+                        app.RegisterCLRMethodRedirection(method, Concat_43);
+                        break;
+                    }
+                }
+            }
+
+            args = new Type[]{typeof(System.Collections.Generic.KeyValuePair<int, UnityEngine.GameObject>)};
+            if (genericMethods.TryGetValue("ToList", out lst))
+            {
+                foreach (System.Reflection.MethodInfo m in lst)
+                {
+                    if (m.MatchGenericParameters(args, typeof(System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<int, UnityEngine.GameObject>>), typeof(System.Collections.Generic.IEnumerable<System.Collections.Generic.KeyValuePair<int, UnityEngine.GameObject>>)))
+                    {
+                        method = m.MakeGenericMethod(args);
+                        app.RegisterCLRMethodRedirection(method, ToList_44);
+                        break;
+                    }
+                }
+            }
+
+            args = new Type[]{typeof(UnityEngine.GameObject)};
+            if (genericMethods.TryGetValue("ToList", out lst))
+            {
+                foreach (System.Reflection.MethodInfo m in lst)
+                {
+                    if (m.MatchGenericParameters(args, typeof(System.Collections.Generic.List<UnityEngine.GameObject>), typeof(System.Collections.Generic.IEnumerable<UnityEngine.GameObject>)))
+                    {
+                        method = m.MakeGenericMethod(args);
+                        app.RegisterCLRMethodRedirection(method, ToList_45);
+                        break;
+                    }
+                }
+            }
+
+            args = new Type[]{typeof(System.Collections.Generic.KeyValuePair<int, UnityEngine.GameObject>)};
+            if (genericMethods.TryGetValue("ToArray", out lst))
+            {
+                foreach (System.Reflection.MethodInfo m in lst)
+                {
+                    if (m.MatchGenericParameters(args, typeof(System.Collections.Generic.KeyValuePair<int, UnityEngine.GameObject>[]), typeof(System.Collections.Generic.IEnumerable<System.Collections.Generic.KeyValuePair<int, UnityEngine.GameObject>>)))
+                    {
+                        method = m.MakeGenericMethod(args);
+                        app.RegisterCLRMethodRedirection(method, ToArray_46);
+                        break;
+                    }
+                }
+            }
+
+            args = new Type[]{typeof(System.Collections.Generic.KeyValuePair<string, UnityEngine.GameObject>)};
+            if (genericMethods.TryGetValue("First", out lst))
+            {
+                foreach (System.Reflection.MethodInfo m in lst)
+                {
+                    if (m.MatchGenericParameters(args, typeof(System.Collections.Generic.KeyValuePair<string, UnityEngine.GameObject>), typeof(System.Collections.Generic.IEnumerable<System.Collections.Generic.KeyValuePair<string, UnityEngine.GameObject>>)))
+                    {
+                        method = m.MakeGenericMethod(args);
+                        app.RegisterCLRMethodRedirection(method, First_47);
+                        break;
+                    }
+                }
+            }
+
+            args = new Type[]{typeof(System.Collections.Generic.KeyValuePair<string, UnityEngine.GameObject>)};
+            if (genericMethods.TryGetValue("FirstOrDefault", out lst))
+            {
+                foreach (System.Reflection.MethodInfo m in lst)
+                {
+                    if (m.MatchGenericParameters(args, typeof(System.Collections.Generic.KeyValuePair<string, UnityEngine.GameObject>), typeof(System.Collections.Generic.IEnumerable<System.Collections.Generic.KeyValuePair<string, UnityEngine.GameObject>>)))
+                    {
+                        method = m.MakeGenericMethod(args);
+                        app.RegisterCLRMethodRedirection(method, FirstOrDefault_48);
+                        break;
+                    }
+                }
+            }
+        }
+
+        /// <summary>
         /// Binds the single-argument Reverse over script-defined key/value pairs. The result is
         /// deferred: the source is read only when the script enumerates the returned sequence, not
         /// during this call.

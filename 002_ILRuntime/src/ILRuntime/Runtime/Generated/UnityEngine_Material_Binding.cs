@@ -11,6 +11,85 @@ namespace ILRuntime.Runtime.Generated
     unsafe partial class UnityEngine_Material_Binding
     {
         /// <summary>
+        /// Maps each Material member called from script to the matching handler below, so the
+        /// interpreter calls these directly instead of going through reflection. GetMethod matches
+        /// the exact parameter list, so each args array must equal the real signature.
+        /// </summary>
+        public static void Register(ILRuntime.Runtime.Enviorment.AppDomain app)
+        {
+            // DeclaredOnly limits the lookup to members declared on Material itself.
+            System.Reflection.BindingFlags flag = System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.DeclaredOnly;
+            System.Reflection.MethodBase method;
+            Type[] args;
+            Type type = typeof(UnityEngine.Material);
+            args = new Type[]{};
+            method = type.GetMethod("get_shader", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, get_shader_0);
+            args = new Type[]{typeof(UnityEngine.Shader)};
+            method = type.GetMethod("set_shader", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, set_shader_1);
+            args = new Type[]{};
+            method = type.GetMethod("get_color", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, get_color_2);
+            args = new Type[]{typeof(UnityEngine.Color)};
+            method = type.GetMethod("set_color", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, set_color_3);
+            args = new Type[]{};
+            method = type.GetMethod("get_mainTexture", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, get_mainTexture_4);
+            args = new Type[]{typeof(UnityEngine.Texture)};
+            method = type.GetMethod("set_mainTexture", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, set_mainTexture_5);
+            args = new Type[]{};
+            method = type.GetMethod("get_mainTextureOffset", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, get_mainTextureOffset_6);
+            args = new Type[]{typeof(UnityEngine.Vector2)};
+            method = type.GetMethod("set_mainTextureOffset", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, set_mainTextureOffset_7);
+            args = new Type[]{};
+            method = type.GetMethod("get_mainTextureScale", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, get_mainTextureScale_8);
+            args = new Type[]{typeof(UnityEngine.Vector2)};
+            method = type.GetMethod("set_mainTextureScale", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, set_mainTextureScale_9);
+            // HasProperty has an int id and a string name overload; each is looked up by its own
+            // parameter type and gets its own handler.
+            args = new Type[]{typeof(System.Int32)};
+            method = type.GetMethod("HasProperty", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, HasProperty_10);
+            args = new Type[]{typeof(System.String)};
+            method = type.GetMethod("HasProperty", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, HasProperty_11);
+            args = new Type[]{};
+            method = type.GetMethod("get_renderQueue", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, get_renderQueue_12);
+            args = new Type[]{typeof(System.Int32)};
+            method = type.GetMethod("set_renderQueue", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, set_renderQueue_13);
+            args = new Type[]{typeof(System.String)};
+            method = type.GetMethod("EnableKeyword", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, EnableKeyword_14);
+            args = new Type[]{typeof(System.String)};
+            method = type.GetMethod("DisableKeyword", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, DisableKeyword_15);
+            args = new Type[]{typeof(System.String)};
+            method = type.GetMethod("IsKeywordEnabled", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, IsKeywordEnabled_16);
+            args = new Type[]{};
+            method = type.GetMethod("get_globalIlluminationFlags", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, get_globalIlluminationFlags_17);
+            args = new Type[]{typeof(UnityEngine.MaterialGlobalIlluminationFlags)};
+            method = type.GetMethod("set_globalIlluminationFlags", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, set_globalIlluminationFlags_18);
+            args = new Type[]{};
+            method = type.GetMethod("get_doubleSidedGI", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, get_doubleSidedGI_19);
+            args = new Type[]{typeof(System.Boolean)};
+            method = type.GetMethod("set_doubleSidedGI", flag, null, args, null);
+            app.RegisterCLRMethodRedirection(method, set_doubleSidedGI_20);
+        }
+
+        /// <summary>
         /// Getter binding for Material.shader. The only stack input is the material at __esp - 1.
         /// The returned pointer is one slot past the result written at __ret.
         /// </summary>

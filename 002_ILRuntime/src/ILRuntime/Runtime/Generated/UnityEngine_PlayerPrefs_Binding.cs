@@ -11,7 +11,7 @@ namespace ILRuntime.Runtime.Generated
         /// reflection. It must run on the domain before any interpreted code calls them, or those
         /// calls fall back to the slower reflective path.
         /// </summary>
-        public static void Register(ILRuntime.Runtime.Enviorment.AppDomain app)
+        public static unsafe void Register(ILRuntime.Runtime.Enviorment.AppDomain app)
         {
             // DeclaredOnly limits the lookup to members declared on the store type itself. Public,
             // Static and Instance together let the same flags find both the static methods and the
@@ -144,6 +144,71 @@ namespace ILRuntime.Runtime.Generated
             System.Int32 __result = UnityEngine.PlayerPrefs.GetInt(key);
             __ret->ObjectType = ILRuntime.Runtime.Stack.ObjectTypes.Integer;
             __ret->Value = __result;
+            return __ret + 1;
+        }
+
+        /// <summary>
+        /// Same layout as SetInt_0: value is at __esp - 1 and key is at __esp - 2. The float is
+        /// held inline in the slot, its bits in Value.
+        /// </summary>
+        static unsafe ILRuntime.Runtime.Stack.StackObject* SetFloat_3(ILRuntime.Runtime.Intepreter.ILIntepreter __intp, ILRuntime.Runtime.Stack.StackObject* __esp, IList<object> __mStack, ILRuntime.CLR.Method.CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            ILRuntime.Runtime.Stack.StackObject* __ret = __esp - 2;
+
+            ILRuntime.Runtime.Stack.StackObject* ptr_of_this_method;
+            ILRuntime.Runtime.Stack.StackObject* __param_3 = ILRuntime.Runtime.Intepreter.ILIntepreter.Minus(__esp, 1);
+            // The float is read through a float pointer over Value. Like the int in SetInt_0, it
+            // needs no Free.
+            System.Single @value = *(float*)&__param_3->Value;
+
+            ptr_of_this_method = ILRuntime.Runtime.Intepreter.ILIntepreter.Minus(__esp, 2);
+            System.String @key = (System.String)ILRuntime.CLR.Utils.Extensions.CheckCLRTypes(typeof(System.String), ILRuntime.Runtime.Stack.StackObject.ToObject(ptr_of_this_method, __domain, __mStack), ILRuntime.CLR.Utils.Extensions.TypeFlags.Default);
+            __intp.Free(ptr_of_this_method);
+
+            UnityEngine.PlayerPrefs.SetFloat(key, value);
+            return __ret;
+        }
+
+        /// <summary>
+        /// Handles GetFloat(key, defaultValue): two argument slots are consumed and one Float
+        /// result slot is produced.
+        /// </summary>
+        static unsafe ILRuntime.Runtime.Stack.StackObject* GetFloat_4(ILRuntime.Runtime.Intepreter.ILIntepreter __intp, ILRuntime.Runtime.Stack.StackObject* __esp, IList<object> __mStack, ILRuntime.CLR.Method.CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            ILRuntime.Runtime.Stack.StackObject* __ret = __esp - 2;
+
+            ILRuntime.Runtime.Stack.StackObject* ptr_of_this_method;
+            ILRuntime.Runtime.Stack.StackObject* __param_4 = ILRuntime.Runtime.Intepreter.ILIntepreter.Minus(__esp, 1);
+            System.Single @defaultValue = *(float*)&__param_4->Value;
+
+            ptr_of_this_method = ILRuntime.Runtime.Intepreter.ILIntepreter.Minus(__esp, 2);
+            System.String @key = (System.String)ILRuntime.CLR.Utils.Extensions.CheckCLRTypes(typeof(System.String), ILRuntime.Runtime.Stack.StackObject.ToObject(ptr_of_this_method, __domain, __mStack), ILRuntime.CLR.Utils.Extensions.TypeFlags.Default);
+            __intp.Free(ptr_of_this_method);
+
+            System.Single __result = UnityEngine.PlayerPrefs.GetFloat(key, defaultValue);
+            // The float result is written inline into the key's slot, tagged as Float, with its
+            // bits in Value.
+            __ret->ObjectType = ILRuntime.Runtime.Stack.ObjectTypes.Float;
+            *(float*)&__ret->Value = __result;
+            return __ret + 1;
+        }
+
+        static unsafe ILRuntime.Runtime.Stack.StackObject* GetFloat_5(ILRuntime.Runtime.Intepreter.ILIntepreter __intp, ILRuntime.Runtime.Stack.StackObject* __esp, IList<object> __mStack, ILRuntime.CLR.Method.CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            // Only one argument is taken, so the result slot is __esp - 1.
+            ILRuntime.Runtime.Stack.StackObject* __ret = __esp - 1;
+
+            ILRuntime.Runtime.Stack.StackObject* ptr_of_this_method;
+            ptr_of_this_method = ILRuntime.Runtime.Intepreter.ILIntepreter.Minus(__esp, 1);
+            System.String @key = (System.String)ILRuntime.CLR.Utils.Extensions.CheckCLRTypes(typeof(System.String), ILRuntime.Runtime.Stack.StackObject.ToObject(ptr_of_this_method, __domain, __mStack), ILRuntime.CLR.Utils.Extensions.TypeFlags.Default);
+            __intp.Free(ptr_of_this_method);
+
+            System.Single __result = UnityEngine.PlayerPrefs.GetFloat(key);
+            __ret->ObjectType = ILRuntime.Runtime.Stack.ObjectTypes.Float;
+            *(float*)&__ret->Value = __result;
             return __ret + 1;
         }
 

@@ -241,6 +241,50 @@ namespace ILRuntime.Runtime.Generated
             return __ret;
         }
 
+        static StackObject* get_distance_4(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            global::ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 1);
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            ptr_of_this_method = ILIntepreter.GetObjectAndResolveReference(ptr_of_this_method);
+            global::UnityEngine.RaycastCommand instance_of_this_method = (global::UnityEngine.RaycastCommand)typeof(global::UnityEngine.RaycastCommand).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack), CLR.Utils.Extensions.TypeFlags.IsValueType);
+
+            var result_of_this_method = instance_of_this_method.distance;
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            WriteBackInstance(__domain, ptr_of_this_method, __mStack, ref instance_of_this_method);
+
+            __intp.Free(ptr_of_this_method);
+            // A float result is written straight into the slot as Float, its bits in Value, and
+            // takes one slot.
+            __ret->ObjectType = ObjectTypes.Float;
+            *(float*)&__ret->Value = result_of_this_method;
+            return __ret + 1;
+        }
+
+        static StackObject* set_distance_5(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            global::ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+            StackObject* ptr_of_this_method;
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            // Float arguments are stored inline in Value, so they are read through a float
+            // pointer and need no Free.
+            float @value = *(float*)&ptr_of_this_method->Value;
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            ptr_of_this_method = ILIntepreter.GetObjectAndResolveReference(ptr_of_this_method);
+            global::UnityEngine.RaycastCommand instance_of_this_method = (global::UnityEngine.RaycastCommand)typeof(global::UnityEngine.RaycastCommand).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack), CLR.Utils.Extensions.TypeFlags.IsValueType);
+            instance_of_this_method.distance = @value;
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            WriteBackInstance(__domain, ptr_of_this_method, __mStack, ref instance_of_this_method);
+
+            __intp.Free(ptr_of_this_method);
+            return __ret;
+        }
+
         static StackObject* get_layerMask_6(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
         {
             global::ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
@@ -353,6 +397,48 @@ namespace ILRuntime.Runtime.Generated
             // The returned JobHandle goes back to the script unchanged, and waiting on or
             // completing the job is left to the caller.
             var result_of_this_method = global::UnityEngine.RaycastCommand.ScheduleBatch(commands, results, maxHits, dependsOn);
+
+            return ILIntepreter.PushObject(__ret, __mStack, result_of_this_method);
+        }
+
+        /// <summary>
+        /// Five arguments with no receiver: maxHits at __esp - 1, layerMask at - 2, distance at - 3,
+        /// direction at - 4 and from at - 5. The new command is pushed into the from slot.
+        /// </summary>
+        static StackObject* Ctor_0(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            global::ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 5);
+            StackObject* ptr_of_this_method;
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            System.Int32 @maxHits = ptr_of_this_method->Value;
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            System.Int32 @layerMask = ptr_of_this_method->Value;
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 3);
+            // The float is inline in the slot like the two ints above, so none of the three is
+            // freed.
+            System.Single @distance = *(float*)&ptr_of_this_method->Value;
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 4);
+            global::UnityEngine.Vector3 @direction = (global::UnityEngine.Vector3)typeof(global::UnityEngine.Vector3).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack), CLR.Utils.Extensions.TypeFlags.IsValueType);
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 5);
+            global::UnityEngine.Vector3 @from = (global::UnityEngine.Vector3)typeof(global::UnityEngine.Vector3).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack), CLR.Utils.Extensions.TypeFlags.IsValueType);
+            __intp.Free(ptr_of_this_method);
+
+            var result_of_this_method = new global::UnityEngine.RaycastCommand(@from, @direction, @distance, @layerMask, @maxHits);
+
+            // When the constructor runs on an existing struct rather than through new, the target
+            // sits one slot below the arguments and receives the value through WriteBackInstance.
+            if(!isNewObj)
+            {
+                __ret--;
+                WriteBackInstance(__domain, __ret, __mStack, ref result_of_this_method);
+                return __ret;
+            }
 
             return ILIntepreter.PushObject(__ret, __mStack, result_of_this_method);
         }

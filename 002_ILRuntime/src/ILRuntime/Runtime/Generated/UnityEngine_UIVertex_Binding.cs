@@ -8,7 +8,6 @@ using ILRuntime.Runtime;
 using ILRuntime.Runtime.Stack;
 using ILRuntime.Runtime.Intepreter;
 using UnityEngine;
-using ILRuntime.Reflection;
 using ILRuntime.CLR.Utils;
 using ILRuntime.Runtime.Generated;
 
@@ -146,6 +145,20 @@ namespace ILRuntime.Runtime.Generated
             }
         }
 
+        static object get_position_0(ref object o)
+        {
+            // Unboxing o gives a copy of the vertex, and the field value is returned boxed.
+            return ((global::UnityEngine.UIVertex)o).position;
+        }
+
+        static StackObject* CopyToStack_position_0(ref object o, ILIntepreter __intp, StackObject* __ret, IList<object> __mStack)
+        {
+            var result_of_this_method = ((global::UnityEngine.UIVertex)o).position;
+            // The Vector3 is a struct and is kept in the managed stack; PushObject returns the
+            // slot past __ret as the new top.
+            return ILIntepreter.PushObject(__ret, __mStack, result_of_this_method);
+        }
+
         static void set_position_0(ref object o, object v)
         {
             var ins = (global::UnityEngine.UIVertex)o;
@@ -170,6 +183,17 @@ namespace ILRuntime.Runtime.Generated
             return ptr_of_this_method;
         }
 
+        static object get_normal_1(ref object o)
+        {
+            return ((global::UnityEngine.UIVertex)o).normal;
+        }
+
+        static StackObject* CopyToStack_normal_1(ref object o, ILIntepreter __intp, StackObject* __ret, IList<object> __mStack)
+        {
+            var result_of_this_method = ((global::UnityEngine.UIVertex)o).normal;
+            return ILIntepreter.PushObject(__ret, __mStack, result_of_this_method);
+        }
+
         static void set_normal_1(ref object o, object v)
         {
             var ins = (global::UnityEngine.UIVertex)o;
@@ -186,6 +210,17 @@ namespace ILRuntime.Runtime.Generated
             ins.normal = @normal;
             o = ins;
             return ptr_of_this_method;
+        }
+
+        static object get_tangent_2(ref object o)
+        {
+            return ((global::UnityEngine.UIVertex)o).tangent;
+        }
+
+        static StackObject* CopyToStack_tangent_2(ref object o, ILIntepreter __intp, StackObject* __ret, IList<object> __mStack)
+        {
+            var result_of_this_method = ((global::UnityEngine.UIVertex)o).tangent;
+            return ILIntepreter.PushObject(__ret, __mStack, result_of_this_method);
         }
 
         static void set_tangent_2(ref object o, object v)
@@ -206,6 +241,17 @@ namespace ILRuntime.Runtime.Generated
             return ptr_of_this_method;
         }
 
+        static object get_color_3(ref object o)
+        {
+            return ((global::UnityEngine.UIVertex)o).color;
+        }
+
+        static StackObject* CopyToStack_color_3(ref object o, ILIntepreter __intp, StackObject* __ret, IList<object> __mStack)
+        {
+            var result_of_this_method = ((global::UnityEngine.UIVertex)o).color;
+            return ILIntepreter.PushObject(__ret, __mStack, result_of_this_method);
+        }
+
         static void set_color_3(ref object o, object v)
         {
             var ins = (global::UnityEngine.UIVertex)o;
@@ -222,6 +268,17 @@ namespace ILRuntime.Runtime.Generated
             ins.color = @color;
             o = ins;
             return ptr_of_this_method;
+        }
+
+        static object get_uv0_4(ref object o)
+        {
+            return ((global::UnityEngine.UIVertex)o).uv0;
+        }
+
+        static StackObject* CopyToStack_uv0_4(ref object o, ILIntepreter __intp, StackObject* __ret, IList<object> __mStack)
+        {
+            var result_of_this_method = ((global::UnityEngine.UIVertex)o).uv0;
+            return ILIntepreter.PushObject(__ret, __mStack, result_of_this_method);
         }
 
         static void set_uv0_4(ref object o, object v)
@@ -242,6 +299,17 @@ namespace ILRuntime.Runtime.Generated
             return ptr_of_this_method;
         }
 
+        static object get_uv1_5(ref object o)
+        {
+            return ((global::UnityEngine.UIVertex)o).uv1;
+        }
+
+        static StackObject* CopyToStack_uv1_5(ref object o, ILIntepreter __intp, StackObject* __ret, IList<object> __mStack)
+        {
+            var result_of_this_method = ((global::UnityEngine.UIVertex)o).uv1;
+            return ILIntepreter.PushObject(__ret, __mStack, result_of_this_method);
+        }
+
         static void set_uv1_5(ref object o, object v)
         {
             var ins = (global::UnityEngine.UIVertex)o;
@@ -260,6 +328,17 @@ namespace ILRuntime.Runtime.Generated
             return ptr_of_this_method;
         }
 
+        static object get_uv2_6(ref object o)
+        {
+            return ((global::UnityEngine.UIVertex)o).uv2;
+        }
+
+        static StackObject* CopyToStack_uv2_6(ref object o, ILIntepreter __intp, StackObject* __ret, IList<object> __mStack)
+        {
+            var result_of_this_method = ((global::UnityEngine.UIVertex)o).uv2;
+            return ILIntepreter.PushObject(__ret, __mStack, result_of_this_method);
+        }
+
         static void set_uv2_6(ref object o, object v)
         {
             var ins = (global::UnityEngine.UIVertex)o;
@@ -276,6 +355,17 @@ namespace ILRuntime.Runtime.Generated
             ins.uv2 = @uv2;
             o = ins;
             return ptr_of_this_method;
+        }
+
+        static object get_uv3_7(ref object o)
+        {
+            return ((global::UnityEngine.UIVertex)o).uv3;
+        }
+
+        static StackObject* CopyToStack_uv3_7(ref object o, ILIntepreter __intp, StackObject* __ret, IList<object> __mStack)
+        {
+            var result_of_this_method = ((global::UnityEngine.UIVertex)o).uv3;
+            return ILIntepreter.PushObject(__ret, __mStack, result_of_this_method);
         }
 
         static void set_uv3_7(ref object o, object v)

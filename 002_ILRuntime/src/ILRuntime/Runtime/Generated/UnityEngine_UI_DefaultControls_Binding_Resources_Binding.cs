@@ -122,6 +122,22 @@ namespace ILRuntime.Runtime.Generated
 
 
          
+        static object get_standard_0(ref object o)
+        {
+            // o holds a boxed Resources; reading a field from the unboxed copy gives the same
+            // sprite reference.
+            return ((UnityEngine.UI.DefaultControls.Resources)o).standard;
+        }
+        /// <summary>
+        /// Copies the sprite onto the interpreter stack. The sprite is a reference, so PushObject
+        /// stores it in the managed stack and returns the slot past __ret.
+        /// </summary>
+        static StackObject* CopyToStack_standard_0(ref object o, ILIntepreter __intp, StackObject* __ret, IList<object> __mStack)
+        {
+            var result_of_this_method = ((UnityEngine.UI.DefaultControls.Resources)o).standard;
+            return ILIntepreter.PushObject(__ret, __mStack, result_of_this_method);
+        }
+
         static void set_standard_0(ref object o, object v)
         {
             // Resources is a struct, so this cast unboxes a copy. The field is set on that copy
@@ -150,6 +166,16 @@ namespace ILRuntime.Runtime.Generated
         }
 
          
+        static object get_background_1(ref object o)
+        {
+            return ((UnityEngine.UI.DefaultControls.Resources)o).background;
+        }
+        static StackObject* CopyToStack_background_1(ref object o, ILIntepreter __intp, StackObject* __ret, IList<object> __mStack)
+        {
+            var result_of_this_method = ((UnityEngine.UI.DefaultControls.Resources)o).background;
+            return ILIntepreter.PushObject(__ret, __mStack, result_of_this_method);
+        }
+
         static void set_background_1(ref object o, object v)
         {
             var result_of_this_method = (UnityEngine.UI.DefaultControls.Resources)o;
@@ -167,6 +193,16 @@ namespace ILRuntime.Runtime.Generated
         }
 
          
+        static object get_inputField_2(ref object o)
+        {
+            return ((UnityEngine.UI.DefaultControls.Resources)o).inputField;
+        }
+        static StackObject* CopyToStack_inputField_2(ref object o, ILIntepreter __intp, StackObject* __ret, IList<object> __mStack)
+        {
+            var result_of_this_method = ((UnityEngine.UI.DefaultControls.Resources)o).inputField;
+            return ILIntepreter.PushObject(__ret, __mStack, result_of_this_method);
+        }
+
         static void set_inputField_2(ref object o, object v)
         {
             var result_of_this_method = (UnityEngine.UI.DefaultControls.Resources)o;
@@ -184,6 +220,16 @@ namespace ILRuntime.Runtime.Generated
         }
 
          
+        static object get_knob_3(ref object o)
+        {
+            return ((UnityEngine.UI.DefaultControls.Resources)o).knob;
+        }
+        static StackObject* CopyToStack_knob_3(ref object o, ILIntepreter __intp, StackObject* __ret, IList<object> __mStack)
+        {
+            var result_of_this_method = ((UnityEngine.UI.DefaultControls.Resources)o).knob;
+            return ILIntepreter.PushObject(__ret, __mStack, result_of_this_method);
+        }
+
         static void set_knob_3(ref object o, object v)
         {
             var result_of_this_method = (UnityEngine.UI.DefaultControls.Resources)o;
@@ -201,6 +247,16 @@ namespace ILRuntime.Runtime.Generated
         }
 
          
+        static object get_checkmark_4(ref object o)
+        {
+            return ((UnityEngine.UI.DefaultControls.Resources)o).checkmark;
+        }
+        static StackObject* CopyToStack_checkmark_4(ref object o, ILIntepreter __intp, StackObject* __ret, IList<object> __mStack)
+        {
+            var result_of_this_method = ((UnityEngine.UI.DefaultControls.Resources)o).checkmark;
+            return ILIntepreter.PushObject(__ret, __mStack, result_of_this_method);
+        }
+
         static void set_checkmark_4(ref object o, object v)
         {
             var result_of_this_method = (UnityEngine.UI.DefaultControls.Resources)o;
@@ -218,6 +274,16 @@ namespace ILRuntime.Runtime.Generated
         }
 
          
+        static object get_dropdown_5(ref object o)
+        {
+            return ((UnityEngine.UI.DefaultControls.Resources)o).dropdown;
+        }
+        static StackObject* CopyToStack_dropdown_5(ref object o, ILIntepreter __intp, StackObject* __ret, IList<object> __mStack)
+        {
+            var result_of_this_method = ((UnityEngine.UI.DefaultControls.Resources)o).dropdown;
+            return ILIntepreter.PushObject(__ret, __mStack, result_of_this_method);
+        }
+
         static void set_dropdown_5(ref object o, object v)
         {
             var result_of_this_method = (UnityEngine.UI.DefaultControls.Resources)o;
@@ -235,6 +301,16 @@ namespace ILRuntime.Runtime.Generated
         }
 
          
+        static object get_mask_6(ref object o)
+        {
+            return ((UnityEngine.UI.DefaultControls.Resources)o).mask;
+        }
+        static StackObject* CopyToStack_mask_6(ref object o, ILIntepreter __intp, StackObject* __ret, IList<object> __mStack)
+        {
+            var result_of_this_method = ((UnityEngine.UI.DefaultControls.Resources)o).mask;
+            return ILIntepreter.PushObject(__ret, __mStack, result_of_this_method);
+        }
+
         static void set_mask_6(ref object o, object v)
         {
             var result_of_this_method = (UnityEngine.UI.DefaultControls.Resources)o;

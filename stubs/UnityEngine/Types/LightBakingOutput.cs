@@ -1,0 +1,12 @@
+// Stand-in for UnityEngine.LightBakingOutput (Unity is not served here).
+namespace UnityEngine
+{
+    public struct LightBakingOutput
+    {
+        public int probeOcclusionLightIndex;
+        public int occlusionMaskChannel;
+        public LightmapBakeType lightmapBakeType;
+        public MixedLightingMode mixedLightingMode;
+        public bool isBaked;
+    }
+}
