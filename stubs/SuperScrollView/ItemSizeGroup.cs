@@ -81,7 +81,6 @@ namespace SuperScrollView
         /// </summary>
         public float GetItemStartPos(int index)
         {
-            CheckItemIndex(index);
             if (mIsDirty)
             {
                 UpdateAllItemStartPos();
@@ -95,7 +94,6 @@ namespace SuperScrollView
         /// </summary>
         public void SetItemSize(int index, float size)
         {
-            CheckItemIndex(index);
             float old = mItemSizeArray[index];
             if (old == size)
             {
@@ -201,14 +199,6 @@ namespace SuperScrollView
             {
                 mItemSizeArray[i] = 0;
                 mItemStartPosArray[i] = 0;
-            }
-        }
-
-        private void CheckItemIndex(int index)
-        {
-            if (index < 0 || index >= mItemCount)
-            {
-                throw new ArgumentOutOfRangeException(nameof(index), index, "Item index must be within 0..mItemCount-1.");
             }
         }
     }

@@ -1,5 +1,4 @@
 // Stand-in for UnityEngine.Material (Unity is not served here).
-using System;
 using System.Collections.Generic;
 
 namespace UnityEngine
@@ -16,7 +15,7 @@ namespace UnityEngine
         private static readonly int ColorPropertyId = Shader.PropertyToID(ColorProperty);
         private static readonly int MainTexPropertyId = Shader.PropertyToID(MainTexProperty);
 
-        private readonly HashSet<string> keywords = new HashSet<string>(StringComparer.Ordinal);
+        private readonly HashSet<string> keywords = new HashSet<string>();
 
         public Material()
         {
@@ -60,19 +59,16 @@ namespace UnityEngine
 
         public void EnableKeyword(string keyword)
         {
-            ArgumentNullException.ThrowIfNull(keyword);
             keywords.Add(keyword);
         }
 
         public void DisableKeyword(string keyword)
         {
-            ArgumentNullException.ThrowIfNull(keyword);
             keywords.Remove(keyword);
         }
 
         public bool IsKeywordEnabled(string keyword)
         {
-            ArgumentNullException.ThrowIfNull(keyword);
             return keywords.Contains(keyword);
         }
     }
