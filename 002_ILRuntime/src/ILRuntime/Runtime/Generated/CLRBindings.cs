@@ -61,9 +61,7 @@ namespace ILRuntime.Runtime.Generated
 			Model_XTask_1_Int64_Binding.Register(app);
 			Model_XTask_1_List_1_Double_Binding.Register(app);
 			Model_XTask_1_List_1_ILTypeInstance_Binding.Register(app);
-			// Both the interface and the concrete dictionary of Action of EventArgs are
-			// registered, together with EventArgs and the delegate type. Each is a distinct host
-			// type that script code may call through.
+			// EventArgs is a distinct host type that script code may call through.
 			System_EventArgs_Binding.Register(app);
 			SuperScrollView_LoopGridViewSettingParam_Binding.Register(app);
 			UnityEngine_CombineInstance_Binding.Register(app);
