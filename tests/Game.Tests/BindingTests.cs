@@ -7,6 +7,7 @@ using DG.Tweening;
 using ILRuntime.CLR.Method;
 using ILRuntime.CLR.TypeSystem;
 using ILRuntime.Runtime.CLRBinding;
+using ILRuntime.Runtime.Enviorment;
 using ILRuntime.Runtime.Intepreter;
 using LitJson;
 using Model;
@@ -18,6 +19,18 @@ using AppDomain = ILRuntime.Runtime.Enviorment.AppDomain;
 
 namespace Game.Tests
 {
+    /// <summary>A script's state machine, run from a copy of this assembly loaded as a script.</summary>
+    public class ScriptStateMachine : System.Runtime.CompilerServices.IAsyncStateMachine
+    {
+        public List<object> Sink;
+
+        public void MoveNext() => Sink.Add("moved");
+
+        public void SetStateMachine(System.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
+        {
+        }
+    }
+
     public class BindingTests
     {
         private readonly AppDomain app = new AppDomain();
@@ -120,6 +133,27 @@ namespace Game.Tests
             XTask<Vector3> task = (XTask<Vector3>)Call(builderType.GetMethod("get_Task"), builder);
             Assert.NotNull(task.Source);
             Assert.Equal(((AsyncXTaskMethodBuilder<Vector3>)builder).Task, task);
+        }
+
+        [Fact]
+        public void BuilderStartRunsAScriptStateMachineThroughItsAdaptor()
+        {
+            using (System.IO.FileStream dll = System.IO.File.OpenRead(typeof(ScriptStateMachine).Assembly.Location))
+            {
+                app.LoadAssembly(dll);
+            }
+            app.RegisterCrossBindingAdaptor(new IAsyncStateMachineClassInheritanceAdaptor());
+            ILType script = (ILType)app.GetType(typeof(ScriptStateMachine).FullName);
+            List<object> sink = new List<object>();
+            object native = Activator.CreateInstance(script.TypeForCLR);
+            script.TypeForCLR.GetField("Sink").SetValue(native, sink);
+            ILTypeInstance instance = new ILTypeInstance(script, native);
+
+            MethodInfo start = typeof(AsyncXTaskMethodBuilder<Vector3>).GetMethod("Start").MakeGenericMethod(typeof(IAsyncStateMachineClassInheritanceAdaptor.IAsyncStateMachineAdaptor));
+            object[] args = { instance };
+            Call(start, AsyncXTaskMethodBuilder<Vector3>.Create(), args);
+            Assert.Equal(new object[] { "moved" }, sink);
+            Assert.Same(instance, ((CrossBindingAdaptorType)args[0]).ILInstance);
         }
 
         [Fact]

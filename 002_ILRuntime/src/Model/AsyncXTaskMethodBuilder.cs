@@ -4,12 +4,14 @@ using System.Runtime.CompilerServices;
 namespace Model
 {
     /// <summary>
-    /// Builds the XTask&lt;T&gt; of an async method. Each await boxes the state machine as it
-    /// stands, so the continuation resumes its current state.
+    /// Builds the XTask&lt;T&gt; of an async method. Unless the state machine has handed over its
+    /// boxed self, each await boxes it as it stands, so the continuation resumes its current state.
     /// </summary>
     public struct AsyncXTaskMethodBuilder<T>
     {
         private XTaskCompletionSource<T> tcs;
+
+        private IAsyncStateMachine boxed;
 
         public static AsyncXTaskMethodBuilder<T> Create()
         {
@@ -25,6 +27,7 @@ namespace Model
 
         public void SetStateMachine(IAsyncStateMachine stateMachine)
         {
+            this.boxed = stateMachine;
         }
 
         public void SetResult(T result)
@@ -40,15 +43,13 @@ namespace Model
         public void AwaitOnCompleted<TAwaiter, TStateMachine>(ref TAwaiter awaiter, ref TStateMachine stateMachine)
                 where TAwaiter : INotifyCompletion where TStateMachine : IAsyncStateMachine
         {
-            IAsyncStateMachine boxed = stateMachine;
-            awaiter.OnCompleted(boxed.MoveNext);
+            awaiter.OnCompleted((this.boxed ?? stateMachine).MoveNext);
         }
 
         public void AwaitUnsafeOnCompleted<TAwaiter, TStateMachine>(ref TAwaiter awaiter, ref TStateMachine stateMachine)
                 where TAwaiter : ICriticalNotifyCompletion where TStateMachine : IAsyncStateMachine
         {
-            IAsyncStateMachine boxed = stateMachine;
-            awaiter.UnsafeOnCompleted(boxed.MoveNext);
+            awaiter.UnsafeOnCompleted((this.boxed ?? stateMachine).MoveNext);
         }
     }
 
@@ -58,6 +59,8 @@ namespace Model
     public struct AsyncXTaskMethodBuilder
     {
         private XTaskCompletionSource tcs;
+
+        private IAsyncStateMachine boxed;
 
         public static AsyncXTaskMethodBuilder Create()
         {
@@ -73,6 +76,7 @@ namespace Model
 
         public void SetStateMachine(IAsyncStateMachine stateMachine)
         {
+            this.boxed = stateMachine;
         }
 
         public void SetResult()
@@ -88,15 +92,13 @@ namespace Model
         public void AwaitOnCompleted<TAwaiter, TStateMachine>(ref TAwaiter awaiter, ref TStateMachine stateMachine)
                 where TAwaiter : INotifyCompletion where TStateMachine : IAsyncStateMachine
         {
-            IAsyncStateMachine boxed = stateMachine;
-            awaiter.OnCompleted(boxed.MoveNext);
+            awaiter.OnCompleted((this.boxed ?? stateMachine).MoveNext);
         }
 
         public void AwaitUnsafeOnCompleted<TAwaiter, TStateMachine>(ref TAwaiter awaiter, ref TStateMachine stateMachine)
                 where TAwaiter : ICriticalNotifyCompletion where TStateMachine : IAsyncStateMachine
         {
-            IAsyncStateMachine boxed = stateMachine;
-            awaiter.UnsafeOnCompleted(boxed.MoveNext);
+            awaiter.UnsafeOnCompleted((this.boxed ?? stateMachine).MoveNext);
         }
     }
 }

@@ -3,6 +3,7 @@
 using System;
 using System.IO;
 using System.Net.Http;
+using System.Threading;
 using System.Threading.Tasks;
 
 namespace UnityEngine.Networking
@@ -15,6 +16,8 @@ namespace UnityEngine.Networking
     public class UnityWebRequest : IDisposable
     {
         private static readonly HttpClient client = new HttpClient();
+
+        private readonly CancellationTokenSource cancel = new CancellationTokenSource();
 
         private volatile bool done;
 
@@ -51,7 +54,7 @@ namespace UnityEngine.Networking
         {
             try
             {
-                using (HttpResponseMessage response = await client.GetAsync(url, HttpCompletionOption.ResponseHeadersRead))
+                using (HttpResponseMessage response = await client.GetAsync(url, HttpCompletionOption.ResponseHeadersRead, cancel.Token))
                 {
                     responseCode = (long)response.StatusCode;
                     if (!response.IsSuccessStatusCode)
@@ -65,7 +68,7 @@ namespace UnityEngine.Networking
                     {
                         byte[] buffer = new byte[8192];
                         int read;
-                        while ((read = await stream.ReadAsync(buffer, 0, buffer.Length)) > 0)
+                        while ((read = await stream.ReadAsync(buffer, 0, buffer.Length, cancel.Token)) > 0)
                         {
                             body.Write(buffer, 0, read);
                             if (length > 0)
@@ -88,8 +91,10 @@ namespace UnityEngine.Networking
             }
         }
 
+        /// <summary>Stops a transfer that is still running.</summary>
         public void Dispose()
         {
+            cancel.Cancel();
         }
     }
 }

@@ -100,15 +100,24 @@ namespace UnityEngine
             RunUntil(() => false, seconds);
         }
 
-        /// <summary>Destroys every object in the scene at once, as a scene unload does.</summary>
+        /// <summary>Unloads the scene: destroys at once every object not kept by DontDestroyOnLoad.</summary>
         public static void Clear()
         {
-            foreach (MonoBehaviour behaviour in behaviours.ToList())
+            foreach (MonoBehaviour behaviour in behaviours.Where(b => !Kept(b.gameObject)).ToList())
             {
                 Object.Destroy(behaviour.gameObject);
             }
             DestroyScheduled();
-            behaviours.Clear();
+        }
+
+        private static bool Kept(GameObject gameObject)
+        {
+            Transform root = gameObject.transform;
+            while (root.parent != null)
+            {
+                root = root.parent;
+            }
+            return root.gameObject.dontDestroyOnLoad;
         }
 
         internal static void Wake(Component component)

@@ -9,6 +9,8 @@ namespace UnityEngine
         /// <summary>Set once the engine has destroyed the object; it then compares equal to null.</summary>
         internal bool destroyed;
 
+        internal bool dontDestroyOnLoad;
+
         public string name { get; set; }
 
         public static bool operator ==(Object x, Object y)
@@ -51,9 +53,10 @@ namespace UnityEngine
             }
         }
 
-        /// <summary>There is one scene, which is never unloaded, so every object already survives.</summary>
+        /// <summary>The object is kept when the scene is unloaded.</summary>
         public static void DontDestroyOnLoad(Object target)
         {
+            target.dontDestroyOnLoad = true;
         }
 
         /// <summary>Clones a GameObject with its components and children; the clone then wakes.</summary>

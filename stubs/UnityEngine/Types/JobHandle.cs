@@ -1,13 +1,8 @@
 // Stand-in for Unity.Jobs.JobHandle (Unity is not served here): the stand-in runs jobs at once,
-// so every handle is complete.
+// so a handle has nothing to wait for.
 namespace Unity.Jobs
 {
     public struct JobHandle
     {
-        public bool IsCompleted => true;
-
-        public void Complete()
-        {
-        }
     }
 }

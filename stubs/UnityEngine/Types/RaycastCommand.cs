@@ -32,7 +32,6 @@ namespace UnityEngine
         /// </summary>
         public static JobHandle ScheduleBatch(NativeArray<RaycastCommand> commands, NativeArray<RaycastHit> results, int minCommandsPerJob, JobHandle dependsOn)
         {
-            dependsOn.Complete();
             int slot = 0;
             for (int i = 0; i < commands.Length; i++)
             {
