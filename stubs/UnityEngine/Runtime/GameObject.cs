@@ -14,10 +14,6 @@ namespace UnityEngine
         /// <summary>True for a prefab loaded from Resources, which stays out of the scene.</summary>
         internal bool isAsset;
 
-        public GameObject() : this("New Game Object")
-        {
-        }
-
         public GameObject(string name)
         {
             this.name = name;

@@ -3,8 +3,5 @@ namespace UnityEngine
 {
     public class Mesh : Object
     {
-        public Mesh()
-        {
-        }
     }
 }

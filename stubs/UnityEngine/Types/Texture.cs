@@ -3,8 +3,5 @@ namespace UnityEngine
 {
     public class Texture : Object
     {
-        public Texture()
-        {
-        }
     }
 }
