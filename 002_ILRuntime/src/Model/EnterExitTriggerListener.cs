@@ -12,7 +12,11 @@ namespace Model
         /// </summary>
         public static EnterExitTriggerListener Get(GameObject gameObject)
         {
-            EnterExitTriggerListener listener = gameObject.GetComponent<EnterExitTriggerListener>() ?? gameObject.AddComponent<EnterExitTriggerListener>();
+            EnterExitTriggerListener listener = gameObject.GetComponent<EnterExitTriggerListener>();
+            if (listener == null)
+            {
+                listener = gameObject.AddComponent<EnterExitTriggerListener>();
+            }
             return listener;
         }
 

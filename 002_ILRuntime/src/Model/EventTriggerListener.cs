@@ -18,7 +18,11 @@ namespace Model
         {
             // One shared listener per GameObject, so separate callers assigning the same delegate
             // overwrite each other.
-            EventTriggerListener listener = gameObject.GetComponent<EventTriggerListener>() ?? gameObject.AddComponent<EventTriggerListener>();
+            EventTriggerListener listener = gameObject.GetComponent<EventTriggerListener>();
+            if (listener == null)
+            {
+                listener = gameObject.AddComponent<EventTriggerListener>();
+            }
             return listener;
         }
 

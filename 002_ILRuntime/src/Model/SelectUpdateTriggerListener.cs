@@ -15,7 +15,11 @@ namespace Model
         /// </summary>
         public static SelectUpdateTriggerListener Get(GameObject gameObject)
         {
-            SelectUpdateTriggerListener listener = gameObject.GetComponent<SelectUpdateTriggerListener>() ?? gameObject.AddComponent<SelectUpdateTriggerListener>();
+            SelectUpdateTriggerListener listener = gameObject.GetComponent<SelectUpdateTriggerListener>();
+            if (listener == null)
+            {
+                listener = gameObject.AddComponent<SelectUpdateTriggerListener>();
+            }
             return listener;
         }
 
