@@ -20,7 +20,7 @@ namespace Model
                 throw new Exception("没有可下载的资源版本");
             }
             string url = $"{VersionHelper.GetResourceUrl(Define.LoadResType == 2)}{Configuration.HotfixVersion.Name}/";
-            FileList fileList = (await HttpComponent.Instance.DownloadoAsync($"{url}FileList.json")).DataAsText.FromJson<FileList>();
+            FileList fileList = (await HttpComponent.Instance.DownloadAsync($"{url}FileList.json")).DataAsText.FromJson<FileList>();
             List<FileList.FileInfo> files = fileList.Files.Where(f => !IsCurrent(f)).ToList();
             long total = Math.Max(1, files.Sum(f => f.Size));
             long done = 0;

@@ -16,7 +16,7 @@ namespace Model
             Instance = this;
         }
 
-        public XTask<HTTPResponse> DownloadoAsync(string url)
+        public XTask<HTTPResponse> DownloadAsync(string url)
         {
             XTaskCompletionSource<HTTPResponse> tcs = new XTaskCompletionSource<HTTPResponse>();
             new HTTPRequest(new Uri(url), (request, response) =>

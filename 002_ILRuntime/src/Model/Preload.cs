@@ -97,7 +97,7 @@ namespace Model
             {
                 // 加载最新云端资源版本信息
                 var httpResponse =
-                        await HttpComponent.Instance.DownloadoAsync(
+                        await HttpComponent.Instance.DownloadAsync(
                             VersionHelper.GetVersionProjectFullUrl(Define.LoadResType == 2));
                 // The response body is parsed as VersionProject JSON.
                 versionProject = httpResponse.DataAsText.FromJson<VersionProject>();
