@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.IO;
-using ILRuntime.Runtime.Enviorment;
 using Model;
 using UnityEngine;
 using UnityEngine.EventSystems;

@@ -1,10 +1,3 @@
-using System;
-using System.Runtime.CompilerServices;
-using System.Security.Cryptography.X509Certificates;
-using DG.Tweening;
-using UnityEngine;
-using UnityEngine.Networking;
-
 namespace Model
 {
     /// <summary>

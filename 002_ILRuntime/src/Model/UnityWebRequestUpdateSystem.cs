@@ -1,6 +1,3 @@
-using BestHTTP;
-using UnityEngine;
-
 namespace Model
 {
     /// <summary>

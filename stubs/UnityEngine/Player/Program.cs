@@ -3,7 +3,6 @@
 // and runs frames until the given span of game time is over.
 //
 // Usage: Player <game assembly> <start component type> <seconds of game time> [persistent data folder]
-using System;
 using System.Globalization;
 using System.IO;
 using System.Reflection;

@@ -3,7 +3,6 @@
 using System;
 using System.Linq;
 using System.Reflection;
-using ILRuntime.Runtime.Enviorment;
 using ILRuntime.Runtime.Intepreter;
 
 namespace ILRuntime.CLR.Utils
