@@ -50,17 +50,17 @@ namespace Model
             instance = null;
         }
 
-        public void UpdateStatus(string k,int t)
+        public void UpdateStatus(string key, int progress)
         {
-            // A t of -1 shows k without storing it, so later progress text keeps the old key.
-            if (t == -1)
+            // A progress of -1 shows key without storing it; later progress text keeps the old key.
+            if (progress == -1)
             {
-                ProgressText.text = k;
+                ProgressText.text = key;
                 return;
             }
-            if (key != k)
+            if (this.key != key)
             {
-                key = k;
+                this.key = key;
                 ProgressText.text =key;
             }
         }
@@ -71,7 +71,7 @@ namespace Model
             if (rate > 1) rate = 1;
             Progress.value = rate;
             // A rate of 0.456 with key Loading shows Loading 45%; the cast truncates.
-            ProgressText.text = "" + key + " " + (int)(rate * 100) + "%";
+            ProgressText.text = key + " " + (int)(rate * 100) + "%";
         }
 
         
