@@ -10,9 +10,9 @@ namespace Model
         {
             // LitJson reads integer literals as int; this widens them so long fields can be
             // filled.
-            JsonMapper.RegisterImporter<int, long>(value => (long) value);
+            JsonMapper.RegisterImporter<int, long>(value => value);
             // Longs are written through the long overload so large values stay exact integers.
-            JsonMapper.RegisterExporter<long>((obj, writer) => writer.Write(Convert.ToInt64(obj)));
+            JsonMapper.RegisterExporter<long>((obj, writer) => writer.Write(obj));
             // Floats are widened to double on write, carrying the float's binary error: 0.1f comes
             // out as about 0.10000000149.
             JsonMapper.RegisterExporter<float>((obj, writer) => writer.Write(Convert.ToDouble(obj)));
